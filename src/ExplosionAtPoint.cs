@@ -22,7 +22,7 @@ public class ExplosionAtPoint : MonoBehaviour {
 			if (Physics.Raycast(ray, out hit))
 			{
 				Quaternion rot=Quaternion.FromToRotation(Vector3.up, hit.normal);
-				Instantiate(explosionPrefab, hit.point, Quaternion.identity);
+				Instantiate(explosionPrefab, hit.point, rot);
 			}
 		}
 	}
